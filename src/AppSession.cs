@@ -1,0 +1,195 @@
+/*
+ * Keeps the mutable state of one collection run in plain auto-properties, with no checks or
+ * synchronisation. The constructor gives every field a starting value. SetData later swaps in
+ * whole result and log lists and restamps LastUpdate. All other progress, such as page, ScrollKe,
+ * seen ids and the Jml counters, is written directly by callers.
+ */
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Microsoft.Web.WebView2.Core;
+using Microsoft.Web.WebView2.WinForms;
+using Obsalin;
+using Obsalin.Shared;
+using Obsalin.Shared.AppLogger;
+using SunnyUI;
+
+namespace Obsalin
+{
+	public class AppSession
+	{
+		public string Code
+		{
+			get;
+			set;
+		}
+
+		public string Name
+		{
+			get;
+			set;
+		}
+
+		public string LastProcess
+		{
+			get;
+			set;
+		}
+
+		public string SearchKeyword
+		{
+			get;
+			set;
+		}
+
+		public string Category
+		{
+			get;
+			set;
+		}
+
+		public int TargetLimit
+		{
+			get;
+			set;
+		}
+
+		public bool IsDebug
+		{
+			get;
+			set;
+		}
+
+		public bool IsLoadImage
+		{
+			get;
+			set;
+		}
+
+		public int Page
+		{
+			get;
+			set;
+		}
+
+		public int ScrollKe
+		{
+			get;
+			set;
+		}
+
+		public bool IsProcessing
+		{
+			get;
+			set;
+		}
+
+		public bool IsStopScroll
+		{
+			get;
+			set;
+		}
+
+		public AppSettings Cfg
+		{
+			get;
+			set;
+		}
+
+		public List<LeadTarget> Targets
+		{
+			get;
+			set;
+		}
+
+		public List<Lead> Results
+		{
+			get;
+			set;
+		}
+
+		public List<Log> Logs
+		{
+			get;
+			set;
+		}
+
+		public List<string> ListIds
+		{
+			get;
+			set;
+		}
+
+		public List<string> ListIdsStr
+		{
+			get;
+			set;
+		}
+
+		public int JmlInsert
+		{
+			get;
+			set;
+		}
+
+		public int JmlUpdate
+		{
+			get;
+			set;
+		}
+
+		public int JmlIgnored
+		{
+			get;
+			set;
+		}
+
+		public DateTime LastUpdate
+		{
+			get;
+			set;
+		}
+
+		/// <summary>
+		/// Every list starts empty rather than null, so callers can add to them at once. Page and
+		/// ScrollKe start at 1, not 0. TargetLimit defaults to 10, and LastUpdate takes the current
+		/// UTC time.
+		/// </summary>
+		public AppSession(string code, string name, AppSettings cfg)
+		{
+			Code = code;
+			Name = name;
+			LastProcess = "";
+			SearchKeyword = "";
+			Category = "";
+			TargetLimit = 10;
+			IsDebug = false;
+			IsLoadImage = false;
+			Page = 1;
+			ScrollKe = 1;
+			IsProcessing = false;
+			IsStopScroll = false;
+			Cfg = cfg;
+			Targets = new List<LeadTarget>();
+			Results = new List<Lead>();
+			Logs = new List<Log>();
+			ListIds = new List<string>();
+			ListIdsStr = new List<string>();
+			JmlInsert = 0;
+			JmlUpdate = 0;
+			JmlIgnored = 0;
+			LastUpdate = DateTime.UtcNow;
+		}
+
+		/// <summary>
+		/// Stores the given lists by reference, so later changes the caller makes to them also show
+		/// here. A null argument is stored as null. Counters, ids and targets are left unchanged.
+		/// </summary>
+		public void SetData(List<Lead> results, List<Log> logs)
+		{
+			Results = results;
+			Logs = logs;
+			LastUpdate = DateTime.UtcNow;
+		}
+	}
+}
