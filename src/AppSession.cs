@@ -12,7 +12,6 @@ using Microsoft.Web.WebView2.WinForms;
 using Obsalin;
 using Obsalin.Shared;
 using Obsalin.Shared.AppLogger;
-using SunnyUI;
 
 namespace Obsalin
 {

@@ -11,14 +11,12 @@ using AngleSharp.Html.Parser;
 using AngleSharp.Io;
 using Microsoft.CSharp.RuntimeBinder;
 using Microsoft.Web.WebView2.Core;
-using Microsoft.Web.WebView2.DevToolsProtocolExtension;
 using Microsoft.Web.WebView2.WinForms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Obsalin;
 using Obsalin.Shared;
 using Obsalin.Shared.AppLogger;
-using SunnyUI;
 
 namespace Obsalin
 {
